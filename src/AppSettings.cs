@@ -6,11 +6,13 @@ public class AppSettings
 {
     public string? theme { get; set; }
     public bool updateDrawColors { get; set; }
+    public string? licenseServer { get; set; }
 
     public AppSettings()
     {
         theme = "System"; // Default theme
         updateDrawColors = true;
+        licenseServer = "http://127.0.0.1:8765/license"; // The licence server, on this machine by default
     }
 }
 
