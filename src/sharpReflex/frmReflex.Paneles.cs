@@ -1,9 +1,55 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace sharpReflex {
     public partial class frmReflex : Form {
+        /// <summary>
+        /// The colour labels in the project file's order: Rays 1 to 7, then those of the graphic
+        /// window (background, grid labels, grid, sources, walls, screens, references, vertices,
+        /// selected, screen selected, source rays).
+        /// </summary>
+        private Label[] EtiquetasColor() {
+            return new[] { lblColorRayo1, lblColorRayo2, lblColorRayo3, lblColorRayo4, lblColorRayo5, lblColorRayo6, lblColorRayo7,
+                lblColorDeFondo, lblColorNumerosGrilla, lblColorGrilla, lblColorFuente, lblColoresParedes, lblColoresPantallas,
+                lblColoresReferencias, lblColorVertices, lblColorSeleccionado, lblColorSeleccionPantalla, lblColorRayosFuente };
+        }
+
+        /// <summary>
+        /// Gives a colour label its colour, with text that stays readable on it.
+        /// </summary>
+        private static void PonerColor(Label etiqueta, Color color) {
+            etiqueta.BackColor = color;
+            etiqueta.ForeColor = color.GetBrightness() < 0.5 ? Color.White : Color.Black;
+        }
+
+        /// <summary>
+        /// Loads the background image and enables its controls; false when the file is not an
+        /// image that can be read.
+        /// </summary>
+        private bool CargarImagenDeFondo(string ruta) {
+            try {
+                ModuloReflex.backgroundImage = Image.FromFile(ruta);
+            }
+            catch (Exception) {
+                return false;
+            }
+            bakImgPath = ruta;
+            HabilitarFondo(true);
+            pbReflex.Invalidate();
+            return true;
+        }
+
+        private void HabilitarFondo(bool habilitar) {
+            nudBgImgXOffset.Enabled = habilitar;
+            nudBgImgYOffset.Enabled = habilitar;
+            btnRotarBakImg90.Enabled = habilitar;
+            chkAjustarEscala.Enabled = habilitar;
+            nudMedidaConocida.Enabled = habilitar;
+            nudEscalaBGImage.Enabled = habilitar;
+        }
+
         private void borrarFondoToolStripMenuItem_Click(object sender, EventArgs e) {
         }
 

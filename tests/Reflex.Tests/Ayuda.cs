@@ -56,6 +56,62 @@ namespace Reflex.Tests
         }
 
         /// <summary>
+        /// Answers the next modal dialogs (message boxes, file and colour dialogs) in order, with
+        /// Si, No, Aceptar, Cancelar or Archivo(path), while the code under test shows them.
+        /// </summary>
+        public static void Responder(params Action<Form>[] acciones)
+        {
+            Queue<Action<Form>> cola = new Queue<Action<Form>>(acciones);
+            Form atendido = null;
+            System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 50 };
+            reloj.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != atendido && f.Visible);
+                if (modal == null)
+                {
+                    return;
+                }
+                atendido = modal;
+                cola.Dequeue()(modal);
+                if (cola.Count == 0)
+                {
+                    reloj.Dispose();
+                }
+            };
+            reloj.Start();
+        }
+
+        public static readonly Action<Form> Si = f => f.DialogResult = DialogResult.Yes;
+        public static readonly Action<Form> No = f => f.DialogResult = DialogResult.No;
+        public static readonly Action<Form> Aceptar = f => f.DialogResult = DialogResult.OK;
+        public static readonly Action<Form> Cancelar = f => f.DialogResult = DialogResult.Cancel;
+
+        /// <summary>
+        /// Types the path into Mono's open or save dialog and presses its Open or Save button.
+        /// </summary>
+        public static Action<Form> Archivo(string ruta)
+        {
+            return f =>
+            {
+                List<Control> controles = Todos(f).ToList();
+                controles.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name.Contains("Dir"))).Text = ruta;
+                controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+
+        private static IEnumerable<Control> Todos(Control c)
+        {
+            foreach (Control hijo in c.Controls)
+            {
+                yield return hijo;
+                foreach (Control nieto in Todos(hijo))
+                {
+                    yield return nieto;
+                }
+            }
+        }
+
+        /// <summary>
         /// Runs a handler that takes (sender, EventArgs).
         /// </summary>
         public static void Evento(object o, string metodo)
