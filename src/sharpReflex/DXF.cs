@@ -627,9 +627,8 @@ namespace sharpReflex
                     containsReferenceLayer = true;
                     if (ModuloReflex.Referencias.Count > 0)
                     {
-                        if (MessageBox.Show("Do you want to add the DXF references to the existing ones? ", "Add or Replace:", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            auxParedes.AddRange(ModuloReflex.Referencias);
-                        else
+                        // On Yes the DXF references are added onto the current ones at the end.
+                        if (MessageBox.Show("Do you want to add the DXF references to the existing ones? ", "Add or Replace:", MessageBoxButtons.YesNo) != DialogResult.Yes)
                             ModuloReflex.Referencias.Clear();
                         break;
                     }
