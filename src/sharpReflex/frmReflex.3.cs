@@ -84,7 +84,7 @@ namespace sharpReflex {
                 pausx = ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial;
                 ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial = ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeFinal;
                 ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeFinal = pausx;
-                chklbParedes.Items[chklbParedes.SelectedIndex] = "Screen " + (chklbParedes.SelectedIndex + 1).ToString("D3") + ":(" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.X.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + "," + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.Y.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + ")m L:" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].getLargo().ToString("000.000", System.Globalization.CultureInfo.InvariantCulture) + "m";
+                chklbParedes.Items[chklbParedes.SelectedIndex] = "Wall " + (chklbParedes.SelectedIndex + 1).ToString("D3") + ":(" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.X.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + "," + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.Y.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + ")m L:" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].getLargo().ToString("000.000", System.Globalization.CultureInfo.InvariantCulture) + "m";
                 pbReflex.Invalidate();
             }
         }
