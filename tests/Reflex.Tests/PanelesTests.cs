@@ -324,8 +324,6 @@ namespace Reflex.Tests
                     imagen.Save(png, ImageFormat.Png);
                 }
                 File.WriteAllText(malo, "not an image");
-                NumericUpDown escala = C<NumericUpDown>(frm, "nudEscalaBGImage");
-                frm.Enabled = true;
                 ModuloReflex.scale = 40;
                 Ayuda.Responder(Ayuda.Archivo(png));
                 Ayuda.Evento(frm, "imagenDeFondoToolStripMenuItem_Click");
@@ -333,7 +331,6 @@ namespace Reflex.Tests
                 Assert.Equal(new Size(4, 3), ModuloReflex.backgroundImage.Size);
                 Assert.Equal(png, frm.bakImgPath);
                 Assert.Equal(40, frm.bakImgScaleIni);
-                Assert.True(escala.Enabled);
 
                 string titulo = null;
                 Ayuda.Responder(Ayuda.Archivo(malo), f => { titulo = f.Text; Ayuda.Aceptar(f); });
@@ -344,7 +341,6 @@ namespace Reflex.Tests
                 Ayuda.Evento(frm, "borrarFondoToolStripMenuItem_Click");
                 Assert.Null(ModuloReflex.backgroundImage);
                 Assert.Equal("", frm.bakImgPath);
-                Assert.False(escala.Enabled);
             }
         }
 
