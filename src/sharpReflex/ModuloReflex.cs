@@ -55,19 +55,19 @@ namespace sharpReflex
 
         /// <summary>
         /// Canvas pixel of a point in metres: scale pixels a metre, y up, the origin at
-        /// (centerX, centerY), or at the canvas centre while those are negative (the default -1).
+        /// (centerX, centerY), or at the canvas centre while those are -1 (the default).
         /// </summary>
         public static PointF MetrosAPixeles(PointD p, Size lienzo)
         {
-            double cx = centerX < 0 ? lienzo.Width / 2.0 : centerX;
-            double cy = centerY < 0 ? lienzo.Height / 2.0 : centerY;
+            double cx = centerX == -1 ? lienzo.Width / 2.0 : centerX;
+            double cy = centerY == -1 ? lienzo.Height / 2.0 : centerY;
             return new PointF((float)(cx + p.X * scale), (float)(cy - p.Y * scale));
         }
 
         public static PointD PixelesAMetros(PointF p, Size lienzo)
         {
-            double cx = centerX < 0 ? lienzo.Width / 2.0 : centerX;
-            double cy = centerY < 0 ? lienzo.Height / 2.0 : centerY;
+            double cx = centerX == -1 ? lienzo.Width / 2.0 : centerX;
+            double cy = centerY == -1 ? lienzo.Height / 2.0 : centerY;
             return new PointD((p.X - cx) / scale, (cy - p.Y) / scale);
         }
 
