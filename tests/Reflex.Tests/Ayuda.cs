@@ -93,6 +93,13 @@ namespace Reflex.Tests
         {
             return f =>
             {
+                // Mono's dialog makes thumbnails of the folder's images on a thread that fails if
+                // the dialog closes first: give it time.
+                DateTime fin = DateTime.Now.AddMilliseconds(400);
+                while (DateTime.Now < fin)
+                {
+                    Application.DoEvents();
+                }
                 List<Control> controles = Todos(f).ToList();
                 controles.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name.Contains("Dir"))).Text = ruta;
                 controles.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
