@@ -158,12 +158,12 @@ namespace sharpReflex
 
         /// <summary>
         /// The image, turned by bakImgRot, with its centre at the origin moved by the offsets; its
-        /// pixels are nudEscalaBGImage times the scale over bakImgScaleIni.
+        /// pixels are nudEscalaBGImage per cent of the scale over bakImgScaleIni.
         /// </summary>
         private void DibujarImagenDeFondo(Graphics g, frmReflex frm)
         {
             Image imagen = backgroundImage!;
-            float factor = (float)((double)frm.nudEscalaBGImage.Value * scale / frm.bakImgScaleIni);
+            float factor = (float)((double)frm.nudEscalaBGImage.Value / 100 * scale / frm.bakImgScaleIni);
             PointF centro = P(new PointD((double)frm.nudBgImgXOffset.Value, (double)frm.nudBgImgYOffset.Value));
             GraphicsState estado = g.Save();
             g.TranslateTransform(centro.X, centro.Y);

@@ -434,7 +434,9 @@ namespace sharpReflex {
                 odImagen.Title = "Background image:";
                 if (odImagen.ShowDialog() == DialogResult.OK) {
                     if (CargarImagenDeFondo(odImagen.FileName)) {
+                        // A new image starts at its own size at the current scale.
                         bakImgScaleIni = ModuloReflex.scale;
+                        nudEscalaBGImage.Value = 100;
                     } else {
                         MessageBox.Show("The file " + odImagen.FileName + " can't be read as an image.", "Background image", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }

@@ -331,6 +331,7 @@ namespace Reflex.Tests
                 Assert.Equal(new Size(4, 3), ModuloReflex.backgroundImage.Size);
                 Assert.Equal(png, frm.bakImgPath);
                 Assert.Equal(40, frm.bakImgScaleIni);
+                Assert.Equal(100, C<NumericUpDown>(frm, "nudEscalaBGImage").Value);
 
                 string titulo = null;
                 Ayuda.Responder(Ayuda.Archivo(malo), f => { titulo = f.Text; Ayuda.Aceptar(f); });
