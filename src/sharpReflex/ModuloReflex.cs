@@ -375,7 +375,7 @@ namespace sharpReflex
             {
                 for (int f = 0; f < rayos.Count; f++)
                 {
-                    DibujarPoligono(g, frm, rayos[f], Fuentes[fuentes[f]].Cobertura >= 360);
+                    DibujarPoligono(g, frm, rayos[f], Fuentes[fuentes[f]].Cobertura >= 360, Fuentes[fuentes[f]].Delta);
                 }
             }
             Pen[] lapices = Enumerable.Range(0, 8).Select(k => new Pen(ColorDeOrden(frm, k), (float)frm.nudGrosorRayos.Value)).ToArray();
@@ -406,12 +406,13 @@ namespace sharpReflex
         /// <summary>
         /// Fills the area between neighbouring rays, order by order: segment k of one ray and of
         /// the next make a quad. The resolution % is the share of the rays used; the transparency
-        /// % is the fill's opacity.
+        /// % is the fill's opacity. Rays used stay at most 90 degrees (or one ray) apart, so that
+        /// no quad falls on the uncovered side.
         /// </summary>
-        private void DibujarPoligono(Graphics g, frmReflex frm, List<List<PointD>> rayos, bool todoAlrededor)
+        private void DibujarPoligono(Graphics g, frmReflex frm, List<List<PointD>> rayos, bool todoAlrededor, double delta)
         {
             List<int> usados = new List<int>();
-            for (double x = 0; x < rayos.Count; x += 100 / (double)frm.nudResolucionPoligono.Value)
+            for (double x = 0; x < rayos.Count; x += Math.Min(100 / (double)frm.nudResolucionPoligono.Value, Math.Max(1, Math.Floor(90 / delta))))
             {
                 usados.Add((int)x);
             }

@@ -70,6 +70,9 @@ namespace sharpReflex {
                 // -1.5 as "-001.500", and rows line up. InvariantCulture keeps the decimal point
                 // as '.'.
                 chklbPantallas.Items[chklbPantallas.SelectedIndex] = "Screen " + (chklbPantallas.SelectedIndex + 1).ToString("D3") + ":(" + ModuloReflex.Pantallas[chklbPantallas.SelectedIndex].VerticeInicial.X.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture)+ "," +  ModuloReflex.Pantallas[chklbPantallas.SelectedIndex].VerticeInicial.Y.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + ")m L:" + ModuloReflex.Pantallas[chklbPantallas.SelectedIndex].getLargo().ToString("000.000", System.Globalization.CultureInfo.InvariantCulture) + "m";
+                // Mono drops the tick of a replaced row and refills no editor.
+                chklbPantallas.SetItemChecked(chklbPantallas.SelectedIndex, ModuloReflex.Pantallas[chklbPantallas.SelectedIndex].Tiqueado);
+                LlenarEditor(true, null);
                 pbReflex.Invalidate();
             }
         }
@@ -85,6 +88,8 @@ namespace sharpReflex {
                 ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial = ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeFinal;
                 ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeFinal = pausx;
                 chklbParedes.Items[chklbParedes.SelectedIndex] = "Wall " + (chklbParedes.SelectedIndex + 1).ToString("D3") + ":(" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.X.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + "," + ModuloReflex.Paredes[chklbParedes.SelectedIndex].VerticeInicial.Y.ToString(" 000.000;-000.000", System.Globalization.CultureInfo.InvariantCulture) + ")m L:" + ModuloReflex.Paredes[chklbParedes.SelectedIndex].getLargo().ToString("000.000", System.Globalization.CultureInfo.InvariantCulture) + "m";
+                chklbParedes.SetItemChecked(chklbParedes.SelectedIndex, ModuloReflex.Paredes[chklbParedes.SelectedIndex].Tiqueado);
+                LlenarEditor(false, null);
                 pbReflex.Invalidate();
             }
         }

@@ -48,6 +48,7 @@ namespace sharpReflex {
                 ModuloReflex.scale = D("Escala");
                 ModuloReflex.centerX = D("centerX");
                 ModuloReflex.centerY = D("centerY");
+                ssStatus.Items[1].Text = "Scale:" + ModuloReflex.scale.ToString("000.000", CultureInfo.InvariantCulture);
                 chkCuadricula.Checked = B("VerCuadricula");
                 chkRayosFuente.Checked = B("VerRayosDeLaFuente");
                 chkImagenes.Checked = B("VerImagenes");
@@ -278,7 +279,12 @@ namespace sharpReflex {
                 lista.Items.Add(texto(i), tiqueado(i));
             }
             lista.EndUpdate();
-            pbReflex.Invalidate();
+            // Each editor follows the list, as on selecting (Mono raises no SelectedIndexChanged on Clear).
+            if (lista == chklbFuentes) {
+                chklbFuentes_SelectedIndexChanged(lista, EventArgs.Empty);
+            } else {
+                LlenarEditor(lista == chklbPantallas, null);
+            }
         }
 
         /// <summary>

@@ -41,6 +41,7 @@ namespace Reflex.Tests
         {
             using (frmReflex frm = Ayuda.Formulario())
             {
+                C<CheckBox>(frm, "chkParedes").Checked = true;
                 frm.ActualizarChkLbParedes(new List<Pared> { P(0, 0, 3, 4), P(1, 1, 1, 3), P(2, 2, 5, 2) });
                 Pared pared = ModuloReflex.Paredes[1];
                 PointD inicial = pared.VerticeInicial;
@@ -62,8 +63,14 @@ namespace Reflex.Tests
 
                 Ayuda.Evento(frm, "btnReverseWall_Click");
                 Assert.StartsWith("Wall 002:( 001.000, 007.000)", (string)frm.chklbParedes.Items[1]);
+                Assert.True(frm.chklbParedes.GetItemChecked(1));
+                Poner(frm, "nudParedX", 3);
+                Assert.Equal(new[] { 3, 7, -2, 1.0 }, new[] { pared.VerticeInicial.X, pared.VerticeInicial.Y, pared.VerticeFinal.X, pared.VerticeFinal.Y });
 
+                Panel editor = C<Panel>(frm, "panelCoordenadasParedSeleccionada");
+                Assert.True(editor.Visible);
                 Ayuda.Evento(frm, "btnBorrarPared_Click");
+                Assert.False(editor.Visible);
                 Assert.Equal(new[] { 3.0, 5.0 }, ModuloReflex.Paredes.Select(p => p.VerticeFinal.X));
                 Assert.StartsWith("Wall 002:( 002.000", (string)frm.chklbParedes.Items[1]);
                 Ayuda.Evento(frm, "btnBorrarLastWall_Click");
@@ -88,7 +95,9 @@ namespace Reflex.Tests
                 Poner(frm, "nudPantallaYfin", 8);
                 Assert.Equal(8, ModuloReflex.Pantallas[1].VerticeFinal.Y);
                 Assert.StartsWith("Screen 002:( 002.000, 006.000)m L:003.606m", (string)frm.chklbPantallas.Items[1]);
+                Ayuda.Evento(frm, "btnReverseScreen_Click");
                 Assert.True(frm.chklbPantallas.GetItemChecked(1));
+                Assert.Equal(8, C<NumericUpDown>(frm, "nudPantallaY").Value);
                 frm.chklbPantallas.SetItemChecked(1, false);
                 Assert.False(ModuloReflex.Pantallas[1].Tiqueado);
                 Ayuda.Evento(frm, "btnBorrarPantalla_Click");
@@ -152,6 +161,7 @@ namespace Reflex.Tests
         {
             using (frmReflex frm = Ayuda.Formulario())
             {
+                C<CheckBox>(frm, "chkFuentes").Checked = true;
                 frm.ActualizarChkLbFuentes(new List<SourcePoint> { F(-7, 0, 360, 0), F(1, 2, 60, 30) });
                 frm.chklbFuentes.SelectedIndex = 0;
                 Assert.True(C<CheckBox>(frm, "chkOmni").Checked);
@@ -174,7 +184,10 @@ namespace Reflex.Tests
                 Ayuda.Evento(frm, "direcciónMouseToolStripMenuItem_Click");
                 Assert.True(C<CheckBox>(frm, "chkDirMouse").Checked);
 
+                Panel editor = C<Panel>(frm, "panelCoordenadasFuenteSeleccionada");
+                Assert.True(editor.Visible);
                 Ayuda.Evento(frm, "btnBorrarFuenteSeleccionada_Click");
+                Assert.False(editor.Visible);
                 Assert.Equal(-7, ModuloReflex.Fuentes.Single().Ubicacion.X);
                 Ayuda.Evento(frm, "btnBorrarLastFuente_Click");
                 Assert.Empty(ModuloReflex.Fuentes);

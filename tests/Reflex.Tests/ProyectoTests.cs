@@ -65,11 +65,13 @@ namespace Reflex.Tests
         {
             using (frmReflex frm = Inicio())
             {
+                ModuloReflex.scale = 40;
                 string ruta = Defecto(frm, "abrir.prfx");
                 Evento(frm, "nuevoToolStripMenuItem_Click");
                 Responder(Archivo(ruta));
                 Evento(frm, "abrirToolStripMenuItem_Click");
                 Cuentas(1, 12, 4, 14);
+                Assert.Equal("Scale:040.000", Campo<StatusStrip>(frm, "ssStatus").Items[1].Text);
                 Assert.Equal(ruta, clsConjuntos.NombreProyecto);
             }
         }

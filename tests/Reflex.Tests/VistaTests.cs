@@ -137,6 +137,26 @@ namespace Reflex.Tests
         }
 
         [Fact]
+        public void ConPocaResolucionElPoligonoQuedaDelLadoCubierto()
+        {
+            using (frmReflex frm = Ayuda.Formulario())
+            {
+                // A 300 degree source facing +x in a closed box: the wedge about -x is uncovered.
+                Plan(frm, 0, new List<Pared> { P(4, -4, 4, 4), P(4, 4, -4, 4), P(-4, 4, -4, -4), P(-4, -4, 4, -4) }, cobertura: 300);
+                ModuloReflex.Fuentes[0].Delta = 5;
+                frm.chkRayosFuente.Checked = false;
+                frm.chkRefRays.Checked = false;
+                frm.nudIntensidadMonocromatico.Value = 100;
+                frm.lblColorRayosFuente.BackColor = Color.Red;
+                frm.nudResolucionPoligono.Value = 1;
+                frm.chkFuentePoligono.Checked = true;
+                Bitmap bmp = Pintar(frm);
+                Assert.True(Hay(frm, bmp, 2, 0, Color.Red));
+                Assert.False(Hay(frm, bmp, -2, 0, Color.Red));
+            }
+        }
+
+        [Fact]
         public void LaCuadriculaYLasReferenciasSeMuestranOSeOcultan()
         {
             using (frmReflex frm = Ayuda.Formulario())
