@@ -412,7 +412,8 @@ namespace sharpReflex
         private void DibujarPoligono(Graphics g, frmReflex frm, List<List<PointD>> rayos, bool todoAlrededor, double delta)
         {
             List<int> usados = new List<int>();
-            for (double x = 0; x < rayos.Count; x += Math.Min(100 / (double)frm.nudResolucionPoligono.Value, Math.Max(1, Math.Floor(90 / delta))))
+            double paso = Math.Min(100 / (double)frm.nudResolucionPoligono.Value, Math.Max(1, Math.Floor(90 / delta)));
+            for (double x = 0; x < rayos.Count; x += paso)
             {
                 usados.Add((int)x);
             }
