@@ -26,7 +26,7 @@ namespace sharpReflex
             Layer layer = new Layer("wall") { Color = AciColor.Green };
             dxf.Layers.Add(layer);
 
-            foreach (var pared in ModuloReflex.Paredes)
+            foreach (var pared in paredes)
             {
                 netDxf.Entities.Line line = new netDxf.Entities.Line(new netDxf.Vector2(pared.VerticeInicial.X, pared.VerticeInicial.Y),
                     new netDxf.Vector2(pared.VerticeFinal.X, pared.VerticeFinal.Y))
@@ -104,7 +104,7 @@ namespace sharpReflex
             Layer layer = new Layer("source") { Color = AciColor.Red };
             dxf.Layers.Add(layer);
 
-            foreach (var fuente in ModuloReflex.Fuentes)
+            foreach (var fuente in fuentes)
             {
                 // Each source is written as an arc with radius 0.5 spanning its start and end
                 // angles, plus a circle with radius 0.1 at its position. The arc angles are what
@@ -243,11 +243,14 @@ namespace sharpReflex
                 dxf.Layers.Add(layer);
                 // A 1x1 bitmap gives a Graphics to draw on without touching the screen. The call
                 // that follows is used to fill ModuloReflex.auxDXFLines with the ray lines.
-                Graphics graphics = Graphics.FromImage(new Bitmap(1, 1));
+                Bitmap bitmap = new Bitmap(1, 1);
+                Graphics graphics = Graphics.FromImage(bitmap);
                 ModuloReflex moduloReflex = new ModuloReflex(frmReflex.Instance.pbReflex);
                 // This must run before reading auxDXFLines, because that static list is filled
                 // during the call.
                 moduloReflex.DibujarRayosDeLasFuentes(graphics, false, true);
+                graphics.Dispose();
+                bitmap.Dispose();
                 foreach (var rayo in ModuloReflex.auxDXFLines)
                 {
                     // Each collected line is moved onto the rays layer, whatever layer it had when
@@ -292,9 +295,12 @@ namespace sharpReflex
                 // Rayos
                 Layer layer = new Layer("ray") { Color = AciColor.Magenta };
                 dxf.Layers.Add(layer);
-                Graphics graphics = Graphics.FromImage(new Bitmap(1, 1));
+                Bitmap bitmap = new Bitmap(1, 1);
+                Graphics graphics = Graphics.FromImage(bitmap);
                 ModuloReflex moduloReflex = new ModuloReflex(frmReflex.Instance.pbReflex);
                 moduloReflex.DibujarRayosDeLasFuentes(graphics, false, true);
+                graphics.Dispose();
+                bitmap.Dispose();
                 foreach (var rayo in ModuloReflex.auxDXFLines)
                 {
                     rayo.Layer = layer;
@@ -348,7 +354,7 @@ namespace sharpReflex
 
             //Header Variables
             string AcadVer = dxf.DrawingVariables.AcadVer.ToString();
-            string LUnits = dxf.DrawingVariables.LUnits.ToString();
+            string LUnits = dxf.DrawingVariables.InsUnits.ToString();
             string InsUnits = dxf.DrawingVariables.InsUnits.ToString();
             // Unidad de medida de los angulos
             string AUnits = dxf.DrawingVariables.AUnits.ToString();
@@ -485,7 +491,7 @@ namespace sharpReflex
 
             //Header Variables
             string AcadVer = dxf.DrawingVariables.AcadVer.ToString();
-            string LUnits = dxf.DrawingVariables.LUnits.ToString();
+            string LUnits = dxf.DrawingVariables.InsUnits.ToString();
             string InsUnits = dxf.DrawingVariables.InsUnits.ToString();
             // Unidad de medida de los angulos
             string AUnits = dxf.DrawingVariables.AUnits.ToString();
@@ -611,7 +617,7 @@ namespace sharpReflex
 
             //Header Variables
             string AcadVer = dxf.DrawingVariables.AcadVer.ToString();
-            string LUnits = dxf.DrawingVariables.LUnits.ToString();
+            string LUnits = dxf.DrawingVariables.InsUnits.ToString();
             string InsUnits = dxf.DrawingVariables.InsUnits.ToString();
             // Unidad de medida de los angulos
             string AUnits = dxf.DrawingVariables.AUnits.ToString();
@@ -744,7 +750,7 @@ namespace sharpReflex
 
             //Header Variables
             string AcadVer = dxf.DrawingVariables.AcadVer.ToString();
-            string LUnits = dxf.DrawingVariables.LUnits.ToString();
+            string LUnits = dxf.DrawingVariables.InsUnits.ToString();
             string InsUnits = dxf.DrawingVariables.InsUnits.ToString();
             // Unidad de medida de los angulos
             string AUnits = dxf.DrawingVariables.AUnits.ToString();
@@ -835,8 +841,8 @@ namespace sharpReflex
             }
             double anguloInicioRad = DegToRad(anguloInicio);
             double anguloFinRad = DegToRad(anguloFin);
-            // Step of one degree. A 0..90 arc gives about 90 short walls plus the closing one
-            // added after the loop.
+            // Step of one degree. A 0..90 arc gives about 90 short walls, the last one added after
+            // the loop.
             double sumaAngular = Math.PI / 180; // 1 grado sexagesimal
 
             PointD anterior = new PointD(
@@ -848,7 +854,7 @@ namespace sharpReflex
             // The loop stops before the end angle, so the last partial step is closed explicitly
             // with the exact end point below. That way the segments reach the true arc end
             // whatever the sweep is.
-            for (double phi = anguloInicioRad; phi < anguloFinRad; phi += sumaAngular)
+            for (double phi = anguloInicioRad + sumaAngular; phi < anguloFinRad; phi += sumaAngular)
             {
                 PointD siguiente = new PointD(
                     centro.X + radio * Math.Cos(phi),

@@ -47,14 +47,13 @@ namespace netDxf.Header
     }
 
     /// <summary>
-    /// LUnits gives the drawing's length unit, the one $INSUNITS holds. A new drawing is in metres,
-    /// as Reflex is.
+    /// InsUnits is the drawing's length unit, from $INSUNITS. A new drawing is in metres, as Reflex
+    /// is.
     /// </summary>
     public class HeaderVariables
     {
         public DxfVersion AcadVer { get; set; } = DxfVersion.AutoCad12;
         public DrawingUnits InsUnits { get; set; } = DrawingUnits.Meters;
-        public DrawingUnits LUnits => InsUnits;
         public AngleUnitType AUnits { get; set; } = AngleUnitType.DecimalDegrees;
     }
 }
