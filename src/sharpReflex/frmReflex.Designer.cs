@@ -801,10 +801,10 @@ namespace sharpReflex
             referencesToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.E;
             referencesToolStripMenuItem.Size = new System.Drawing.Size(208, 22);
             referencesToolStripMenuItem.Text = "References";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeBarrasYPantallas();
+            InitializeFuentesYParedes();
+            InitializeParedesYVer();
+            InitializePreferencias();
         }
 
         #endregion

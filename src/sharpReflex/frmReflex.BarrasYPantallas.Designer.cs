@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace sharpReflex;
 public partial class frmReflex : Form
 {
-    private void InitializeComponentPart2()
+    private void InitializeBarrasYPantallas()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReflex));
 

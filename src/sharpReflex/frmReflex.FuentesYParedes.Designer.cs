@@ -2,7 +2,7 @@ namespace sharpReflex;
 
 partial class frmReflex
 {
-    private void InitializeComponentPart3()
+    private void InitializeFuentesYParedes()
     {
         this.btnBorrarLastScreen.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
         this.btnBorrarLastScreen.Dock = System.Windows.Forms.DockStyle.Top;

@@ -8,7 +8,7 @@ namespace sharpReflex {
         /// <summary>
         /// Top-docked controls stack in reverse order of Controls.Add: the last added sits highest.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeParedesYVer() {
             ((Control)lblnudParedX).Dock = DockStyle.Top;
             ((Control)lblnudParedX).Location = new Point(0, 22);
             ((Control)lblnudParedX).Margin = new Padding(0);

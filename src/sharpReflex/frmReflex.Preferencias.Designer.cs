@@ -10,7 +10,7 @@ namespace sharpReflex
 
 
 
-        private void InitializeComponentPart5()
+        private void InitializePreferencias()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmReflex));
             ((Control)chkPoligonoMonocromatico).Margin = new Padding(0);
