@@ -102,7 +102,7 @@ public partial class frmReflex : Form
         this.tsbtnNuevo.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.tsbtnNuevo.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.tsbtnNuevo.Name = "tsbtnNuevo";
-        this.tsbtnNuevo.Size = new System.Drawing.Size(DistanceThreshold, 37);
+        this.tsbtnNuevo.Size = new System.Drawing.Size(50, 37);
         this.tsbtnNuevo.Text = "New";
         this.tsbtnNuevo.ToolTipText = "New empty project (Ctrl+N)";
         this.tsbtnNuevo.Click += new System.EventHandler(this.tsbtnNuevo_Click);
@@ -124,7 +124,7 @@ public partial class frmReflex : Form
         this.tsbtnGuardar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.tsbtnGuardar.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.tsbtnGuardar.Name = "tsbtnGuardar";
-        this.tsbtnGuardar.Size = new System.Drawing.Size(DistanceThreshold, 37);
+        this.tsbtnGuardar.Size = new System.Drawing.Size(50, 37);
         this.tsbtnGuardar.Text = "Save";
         this.tsbtnGuardar.ToolTipText = "Save project (Ctrl+G)";
         this.tsbtnGuardar.Click += new System.EventHandler(this.tsbtnGuardar_Click);

@@ -84,9 +84,7 @@ namespace sharpReflex
                     lblColorDeFondo.ForeColor = Color.FromArgb(255, 255, 255);
                     lblColorNumerosGrilla.BackColor = Color.FromArgb(255, 255, 255);
                     lblColorNumerosGrilla.ForeColor = Color.FromArgb(0, 0, 0);
-                    // DistanceThreshold is used for all three grey channels. It must lie between 0
-                    // and 255, or FromArgb throws.
-                    lblColorGrilla.BackColor = Color.FromArgb(DistanceThreshold, DistanceThreshold, DistanceThreshold);
+                    lblColorGrilla.BackColor = Color.FromArgb(50, 50, 50);
                     lblColorGrilla.ForeColor = Color.FromArgb(255, 255, 255);
                     lblColoresReferencias.BackColor = lblColorGrilla.BackColor;
                     lblColoresReferencias.ForeColor = lblColorGrilla.ForeColor;
@@ -104,7 +102,7 @@ namespace sharpReflex
                     lblColorDeFondo.ForeColor = Color.FromArgb(255, 255, 255);
                     lblColorNumerosGrilla.BackColor = Color.FromArgb(255, 255, 255);
                     lblColorNumerosGrilla.ForeColor = Color.FromArgb(0, 0, 0);
-                    lblColorGrilla.BackColor = Color.FromArgb(DistanceThreshold, DistanceThreshold, DistanceThreshold);
+                    lblColorGrilla.BackColor = Color.FromArgb(50, 50, 50);
                     lblColorGrilla.ForeColor = Color.FromArgb(255, 255, 255);
                     lblColoresReferencias.BackColor = lblColorGrilla.BackColor;
                     lblColoresReferencias.ForeColor = lblColorGrilla.ForeColor;

@@ -605,7 +605,7 @@ namespace sharpReflex {
             chkRayosFuente.Checked = true;
             chkRayosFuente.CheckState = CheckState.Checked;
             ((Control)chkRayosFuente).Dock = DockStyle.Top;
-            ((Control)chkRayosFuente).Location = new Point(0, DistanceThreshold);
+            ((Control)chkRayosFuente).Location = new Point(0, 50);
             ((Control)chkRayosFuente).Margin = new Padding(0);
             ((Control)chkRayosFuente).Name = "chkRayosFuente";
             ((Control)chkRayosFuente).Size = new Size(186, 25);
@@ -673,7 +673,7 @@ namespace sharpReflex {
             ((ButtonBase)chkReferencias).UseVisualStyleBackColor = true;
             chkReferencias.CheckedChanged += new EventHandler(chkReferencias_CheckedChanged);
             ((Control)chkPoligonoMonocromatico).Dock = DockStyle.Top;
-            ((Control)chkPoligonoMonocromatico).Location = new Point(0, DistanceThreshold);
+            ((Control)chkPoligonoMonocromatico).Location = new Point(0, 50);
         }
     }
 }

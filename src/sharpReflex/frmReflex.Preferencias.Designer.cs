@@ -103,7 +103,7 @@ namespace sharpReflex
             chkSnapMiddlePoints.Checked = true;
             chkSnapMiddlePoints.CheckState = CheckState.Checked;
             chkSnapMiddlePoints.Dock = DockStyle.Top;
-            chkSnapMiddlePoints.Location = new Point(0, DistanceThreshold);
+            chkSnapMiddlePoints.Location = new Point(0, 50);
             chkSnapMiddlePoints.Margin = new Padding(0);
             chkSnapMiddlePoints.Name = "chkSnapMiddlePoints";
             chkSnapMiddlePoints.Size = new Size(186, 25);
@@ -147,7 +147,7 @@ namespace sharpReflex
             chkSnapEnabled.Checked = true;
             chkSnapEnabled.CheckState = CheckState.Checked;
             chkSnapEnabled.Dock = DockStyle.Top;
-            chkSnapEnabled.Location = new Point(0, DistanceThreshold);
+            chkSnapEnabled.Location = new Point(0, 50);
             chkSnapEnabled.Margin = new Padding(0);
             chkSnapEnabled.Name = "chkSnapEnabled";
             chkSnapEnabled.Size = new Size(186, 25);
@@ -437,7 +437,7 @@ namespace sharpReflex
             lblColorRayo4.Location = new Point(2, 68);
             lblColorRayo4.Name = "lblColorRayo4";
             lblColorRayo4.Size = new Size(182, 22);
-            lblColorRayo4.TabIndex = DistanceThreshold;
+            lblColorRayo4.TabIndex = 50;
             lblColorRayo4.Text = "Rays 4";
             lblColorRayo4.TextAlign = ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(lblColorRayo4, "Rays 4");

@@ -93,11 +93,6 @@ namespace sharpReflex {
         private PointD firstPoint;
         private PointD lastPoint;
         private Keys keyPreseed = Keys.None;
-
-        /// <summary>
-        /// The distance, in pixels of the colour gradient, used as a proximity limit.
-        /// </summary>
-        private const int DistanceThreshold = 50; // Ajustar este valor según tu degradé
         private double angFuenteCoberturaAnt = 0;
         private double angFuenteDireccionAnt = 0;
         private int omniIndice = -1;
