@@ -20,7 +20,7 @@ namespace sharpReflex
         public static List<Pared> Boundaries = new List<Pared>();
         public static double maxBoundary = 1000;
         public static List<netDxf.Entities.Line> auxDXFLines = new List<netDxf.Entities.Line>();
-        public static List<PointD> auxVextx = new List<PointD>();
+        public static List<PointD> auxVertices = new List<PointD>();
         public static Image? backgroundImage;
         public static string drawInfoText = string.Empty;
         public static string drawInstText = string.Empty;

@@ -26,7 +26,7 @@ namespace sharpReflex {
                 ModuloReflex.drawInfoText = "";
                 pbReflex.Invalidate();
                 pbReflex.Cursor = System.Windows.Forms.Cursors.Default;
-                ModuloReflex.auxVextx.Clear();
+                ModuloReflex.auxVertices.Clear();
             }
         }
 

@@ -73,7 +73,7 @@ namespace sharpReflex {
 
         private void PbReflex_MouseWheel(object? sender, MouseEventArgs e) {
             int signo = Math.Sign(e.Delta);
-            Keys teclas = (keyPreseed | ModifierKeys) & Keys.Modifiers;
+            Keys teclas = (keyPressed | ModifierKeys) & Keys.Modifiers;
             int i = chklbFuentes.SelectedIndex;
             if (teclas == Keys.None) {
                 // Zoom about the pointer: the metre point under it stays under it.
@@ -117,7 +117,7 @@ namespace sharpReflex {
         /// and Alt choose the wheel edit and Alt+Click. Esc ends the chain, else the mode.
         /// </summary>
         private void frmReflex_KeyDown(object sender, KeyEventArgs e) {
-            keyPreseed = e.KeyData;
+            keyPressed = e.KeyData;
             if (e.KeyCode == Keys.Escape) {
                 if (firstPoint != null) {
                     firstPoint = lastPoint = null;
@@ -130,7 +130,7 @@ namespace sharpReflex {
         }
 
         private void frmReflex_KeyUp(object sender, KeyEventArgs e) {
-            keyPreseed = Keys.None;
+            keyPressed = Keys.None;
             if (e.KeyCode == Keys.A) {
                 pasoIncremental = !pasoIncremental;
                 rtxtInfo.Rtf = @"{\rtf1\ansi \b A Key:\b0 \par \par The wheel now changes values " + (pasoIncremental ? "incrementally" : "discretely") + @". \par }";
@@ -139,7 +139,7 @@ namespace sharpReflex {
 
         // A key let go in another window never reaches KeyUp.
         protected override void OnDeactivate(EventArgs e) {
-            keyPreseed = Keys.None;
+            keyPressed = Keys.None;
             base.OnDeactivate(e);
         }
 
@@ -161,12 +161,12 @@ namespace sharpReflex {
             } else if (e.Button != MouseButtons.Left) {
                 return;
             } else if (chkAjustarEscala.Checked && ModuloReflex.backgroundImage != null) {
-                ModuloReflex.auxVextx.Add(p);
-                if (ModuloReflex.auxVextx.Count == 1) {
+                ModuloReflex.auxVertices.Add(p);
+                if (ModuloReflex.auxVertices.Count == 1) {
                     ModuloReflex.drawInfoText = "Scale Adjust:\n\nSelect second point.\n\nEsc to cancel";
                 } else {
                     // The marked length becomes the known measure.
-                    double largo = ModuloReflex.Dist(ModuloReflex.auxVextx[0], ModuloReflex.auxVextx[1]);
+                    double largo = ModuloReflex.Dist(ModuloReflex.auxVertices[0], ModuloReflex.auxVertices[1]);
                     if (largo > 0) nudEscalaBGImage.Value = (decimal)Limitar((double)nudEscalaBGImage.Value * (double)nudMedidaConocida.Value / largo, nudEscalaBGImage);
                     chkAjustarEscala.Checked = false;
                 }
@@ -176,7 +176,7 @@ namespace sharpReflex {
                 chklbFuentes.Items.Add(TextoFila(ModuloReflex.Fuentes.Count - 1, f), true);
             } else if (ModoAgregar()) {
                 AgregarSegmento(p);
-            } else if (((keyPreseed | ModifierKeys) & Keys.Alt) != 0 && chklbFuentes.SelectedIndex >= 0) {
+            } else if (((keyPressed | ModifierKeys) & Keys.Alt) != 0 && chklbFuentes.SelectedIndex >= 0) {
                 PointD ubicacion = ModuloReflex.Fuentes[chklbFuentes.SelectedIndex].Ubicacion;
                 ubicacion.X = p.X;
                 ubicacion.Y = p.Y;
@@ -300,7 +300,7 @@ namespace sharpReflex {
                 : isVertexDragging ? Vertice(ModuloReflex.Paredes[selectedVertexIndex.Value], sobreVerticeParedIni)
                 : Vertice(ModuloReflex.Pantallas[selectedVertexIndexPantalla.Value], sobreVerticePantallaIni);
             PointD destino = (chkSnapEnabled.Checked ? PuntoDeAjuste(m, punto) : null) ?? m;
-            Keys eje = keyPreseed & Keys.KeyCode;
+            Keys eje = keyPressed & Keys.KeyCode;
             if (eje != Keys.Y) punto.X = destino.X;
             if (eje != Keys.X) punto.Y = destino.Y;
             if (isFuenteDragging) {

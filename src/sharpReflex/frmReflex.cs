@@ -92,7 +92,7 @@ namespace sharpReflex {
         private bool sobreVerticeParedFin = false;
         private PointD firstPoint;
         private PointD lastPoint;
-        private Keys keyPreseed = Keys.None;
+        private Keys keyPressed = Keys.None;
         private double angFuenteCoberturaAnt = 0;
         private double angFuenteDireccionAnt = 0;
         private int omniIndice = -1;

@@ -298,11 +298,11 @@ namespace Reflex.Tests
                     C<CheckBox>(frm, "chkAddWall").Checked = true;
                     ajustar.Checked = true;
                     Clic(frm, 0, 0);
-                    Assert.Single(ModuloReflex.auxVextx);
+                    Assert.Single(ModuloReflex.auxVertices);
                     Clic(frm, 0, 2);
                     Assert.Equal(20, escala.Value);
                     Assert.False(ajustar.Checked);
-                    Assert.Empty(ModuloReflex.auxVextx);
+                    Assert.Empty(ModuloReflex.auxVertices);
                     Assert.Empty(ModuloReflex.Paredes);
 
                     // Esc cancels it.
@@ -310,7 +310,7 @@ namespace Reflex.Tests
                     Clic(frm, 0, 0);
                     Tecla(frm, "frmReflex_KeyDown", Keys.Escape);
                     Assert.False(ajustar.Checked);
-                    Assert.Empty(ModuloReflex.auxVextx);
+                    Assert.Empty(ModuloReflex.auxVertices);
                     Assert.Equal(20, escala.Value);
                 }
                 finally
